@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Android.Runtime.ResourceDesignerAttribute("WFS210.Droid.Resource", IsApplication=true)]
 
 namespace WFS210.Droid {
 	
