@@ -51,10 +51,9 @@ namespace WFS210.Droid
 					floatPoints [channelpointCount] = points [pointCount].Y;
 					pointCount++;
 				}
-			} catch (Exception) {
-				// If Samples exceeds the points, is negative, or reaches an unset point, the
-				// result is a one-element array instead of an exception.
-				floatPoints = new float[1];
+			} catch (Exception e) {
+				// Samples exceeds the points, is negative, or reaches an unset point.
+				throw new ArgumentException ("Samples does not fit the set points of the trace.", "Samples", e);
 			}
 			return floatPoints;
 		}

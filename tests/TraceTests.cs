@@ -23,15 +23,16 @@ namespace WFS210.Droid.Tests
 		}
 
 		[Fact]
-		public void ToFloatArrayGivesOneElementPastThePointsOrAtAnUnsetPoint ()
+		public void ToFloatArrayThrowsPastThePointsOrAtAnUnsetPoint ()
 		{
 			Trace trace = new Trace (2);
 			trace [0] = new Point (1, 2);
-			Assert.Equal (new float[1], trace.ToFloatArray (2));
+			Assert.Throws<System.ArgumentException> (() => trace.ToFloatArray (2));
 
 			trace [1] = new Point (3, 4);
 			Assert.Equal (new float[] { 1, 2, 3, 4 }, trace.ToFloatArray (2));
-			Assert.Equal (new float[1], trace.ToFloatArray (3));
+			Assert.Throws<System.ArgumentException> (() => trace.ToFloatArray (3));
+			Assert.Throws<System.ArgumentException> (() => trace.ToFloatArray (-1));
 		}
 	}
 }
