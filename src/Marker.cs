@@ -21,10 +21,10 @@ namespace WFS210.Droid
 		/// </summary>
 		/// <param name="context">Context.</param>
 		/// <param name="resourceId">Resource identifier.</param>
-		/// <param name="ml">Ml.</param>
-		public Marker (Context context, int resourceId, MarkerLayout ml)
+		/// <param name="markerLayout">Marker layout.</param>
+		public Marker (Context context, int resourceId, MarkerLayout markerLayout)
 		{
-			_markerLayout = ml;
+			_markerLayout = markerLayout;
 			npd = (NinePatchDrawable)context.Resources.GetDrawable (resourceId);
 			_bounds = new Rect (0, 0, npd.IntrinsicWidth, npd.IntrinsicHeight);
 		}
